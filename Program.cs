@@ -16,6 +16,10 @@ while (Application.isPlaying && (line = Console.ReadLine()) != null)
     {
         exit.Exit();
     }
+    if (line == "no" && exit.exitNo.activeSelf)
+    {
+        exit.Cancel();
+    }
     exit.Update();
     Console.WriteLine(exit.exitBG.activeSelf ? "Quit? yes/no" : "Playing");
 }

@@ -19,7 +19,7 @@ public class Exitbutton : MonoBehaviour
     // Update is called once per frame
     public void Update()
     {
-        // Escape only opens the prompt; nothing here hides it again.
+        // Escape opens the prompt; Cancel hides it again.
         if (Input.GetKeyDown(KeyCode.Escape))
         {
             exitBG.SetActive(true);
@@ -31,5 +31,9 @@ public class Exitbutton : MonoBehaviour
     public void Exit()
     {
         Application.Quit();
+    }
+    public void Cancel()
+    {
+        Start();
     }
 }

@@ -1,5 +1,4 @@
-// Stand-in for the Unity engine: only what the scripts and Program.cs use.
-using System;
+// Stand-in for the Unity engine: the members the game uses.
 
 namespace UnityEngine.UI
 {
@@ -43,7 +42,7 @@ namespace UnityEngine
     {
         public static void Log(object message)
         {
-            Console.WriteLine(message);
+            System.Console.WriteLine(message);
         }
     }
 
